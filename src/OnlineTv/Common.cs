@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+using System.Net;
+using System.Security.Cryptography;
+using System.Net.NetworkInformation;
+using Skybound.Gecko;
+namespace OnlineTv
+{
+    public static class Common
+    {
+        #region Public Methods/Reklam Counter
+
+        public static XmlDocument hedehodo(string url)
+        {
+           
+            XmlDocument reklamxml = new XmlDocument();
+
+            try
+            {
+            HttpWebRequest hwebrequest = (HttpWebRequest)(HttpWebRequest.Create("http://171.22.200.6/Default.aspx")); ;
+            HttpWebResponse hwebresponce = (HttpWebResponse)hwebrequest.GetResponse();
+            Stream streamSite = hwebresponce.GetResponseStream();
+            StreamReader reader = new StreamReader(streamSite);
+            string result = reader.ReadToEnd();
+
+            WebClient client = new WebClient();
+
+            string xml = client.DownloadString(result + url);
+
+
+
+            reklamxml.LoadXml(xml);
+
+            client = null;
+            }
+            catch
+            {
+                HandleDownloadError();
+            }
+           
+
+
+            return reklamxml;
+        }
+
+        public static string readFirstDay()
+        {
+            string Satir;
+            string defaultFirstDay = string.Empty;
+
+            string filePath = Path.Combine(@Environment.CurrentDirectory, "reklamConfig.txt");
+
+            StreamReader rd = new StreamReader(filePath);
+            while ((Satir = rd.ReadLine()) != null)
+            {
+                defaultFirstDay = Satir.ToString();
+
+                break;
+
+            }
+            rd.Close();
+            rd = null;
+
+            return defaultFirstDay;
+        }
+
+        private static void HandleDownloadError()
+        {
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,282 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using System.IO;
+using System.Xml;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Threading;
+using System.Security;
+using Microsoft.Win32;
+using System.Globalization;
+namespace OnlineTv
+{
+    public class mainForm : Form
+    {
+        private static Mutex logonMutex = new Mutex(false, "OnlineTvSingleInstance");
+        private IContainer components;
+        private System.Windows.Forms.Timer timer12;
+
+        [DllImport("wininet.dll")]
+        private static extern bool InternetGetConnectedState
+        (out int Description, int ReservedValue);
+
+        string configDirectory = @Environment.CurrentDirectory;
+
+        public XmlDocument ResultReklamXML { get; set; }
+
+        private void FormMain_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+        }
+
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            try
+            {
+                Debug.Assert(true);
+
+                if (!logonMutex.WaitOne(TimeSpan.Zero, false))
+                {
+                    DialogResult resultDialog = MessageBox.Show("The application is already running.", "Web Tv", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Environment.Exit(0);
+
+                }
+                if (!IsConnectedToInternet())
+                {
+                    DialogResult result1 = MessageBox.Show("No internet connection.", "Web Tv",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Environment.Exit(0);
+                }
+
+            }
+            catch (Exception ex)
+            {
+                string s1 = ex.ToString();
+            }
+        }
+
+        public static bool IsConnectedToInternet()
+        {
+            int Desc;
+            return InternetGetConnectedState(out Desc, 0);
+        }
+
+        public void writeFirstDay()
+        {
+            string day = "2014-01-01";
+            try
+            {
+
+                Thread.CurrentThread.CurrentCulture = CultureInfo.GetCultureInfo("tr-TR");
+
+                ReklamKit reklamK = new ReklamKit();
+
+                reklamK.xmlConfig = Common.hedehodo("/xml/reklam.xml");
+
+                XmlNodeList nodelist = reklamK.xmlConfig.DocumentElement.SelectNodes("//REKLAMSERVER");
+                foreach (XmlNode node in nodelist)
+                {
+
+                    if (node.HasChildNodes)
+                    {
+                        for (int i = 0; i < node.ChildNodes.Count; i += 7)
+                        {
+                            if (node.ChildNodes[0].FirstChild.Attributes[0].InnerText == "true")
+                            {
+                                string dayV = node.ChildNodes[i].Attributes["dayV"].InnerText;
+                                day = node.ChildNodes[i].Attributes["day"].InnerText;
+                                if (day == "2014-01-01")
+                                {
+                                    if (dayV == "2014-01-01")
+                                    {
+
+                                        WindowState = FormWindowState.Maximized;
+                                        TopMost = false;
+                                        this.Dispose();
+                                        tvForm tvForm = new tvForm();
+                                        tvForm.Show();
+                                        return;
+
+                                    }
+                                }
+                                else
+                                {
+                                    this.Dispose();
+                                    reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                                    reklamK.Show();
+                                    return;
+
+                                }
+                            }
+                        }
+                    }
+                }
+
+                #region Open mainForm When Launch Counter and First Day
+
+                string firstDayS = Path.Combine(configDirectory, "reklamConfig.txt");
+
+                if (File.Exists(firstDayS))
+                {
+                    DateTime currentDate = DateTime.Parse(readFirstDay());
+
+                    if (currentDate.DayOfYear == DateTime.Now.DayOfYear)
+                    {
+
+                        WindowState = FormWindowState.Maximized;
+                        TopMost = false;
+                        this.Dispose();
+                        tvForm tvForm = new tvForm();
+                        tvForm.Show();
+
+                    }
+                    else
+                    {
+                        try
+                        {
+                            File.WriteAllLines(firstDayS, new string[0]);
+                            File.AppendAllText(firstDayS, DateTime.Now.ToString("d"));
+                            reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                            reklamK.Show();
+                        }
+                        catch (Exception e2)
+                        {
+                            string s2 = e2.ToString();
+                        }
+                    }
+                }
+                else
+                {
+
+                    WindowState = FormWindowState.Maximized;
+                    TopMost = false;
+                    this.Dispose();
+                    reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                    reklamK.Show();
+                }
+                #endregion
+
+
+
+            }
+            catch (Exception e1)
+            {
+                DialogResult x = MessageBox.Show(e1.ToString());
+            }
+
+
+        }
+        public string readFirstDay()
+        {
+            string Satir;
+            string defaultFirstDay = string.Empty;
+
+            string filePath = Path.Combine(configDirectory, "reklamConfig.txt");
+
+            StreamReader rd = new StreamReader(filePath);
+            while ((Satir = rd.ReadLine()) != null)
+            {
+                defaultFirstDay = Satir.ToString();
+
+                break;
+
+            }
+            rd.Close();
+            rd = null;
+
+            return defaultFirstDay;
+        }
+
+        /// <summary>
+        /// The form is closing
+        /// </summary>
+        private void FormMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            System.Environment.Exit(0);
+        }
+
+        private int system_loop_timer_ = 136;
+
+        /// <summary>
+        /// Our timer has elapsed.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            system_loop_timer_ -= 34;
+            if (system_loop_timer_ == 0)
+            {
+                writeFirstDay();
+
+                timer12.Dispose();
+                this.Dispose();
+            }
+        }
+
+
+        /// <summary>
+        /// Calls the dispose
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this.components != null)
+                {
+                    ((System.ComponentModel.Container)this.components).Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public mainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Init
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(mainForm));
+            this.timer12 = new System.Windows.Forms.Timer(components);
+            SuspendLayout();
+            // 
+            // timer1
+            // 
+            timer12.Enabled = true;
+            timer12.Interval = 34;
+            this.timer12.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // mainForm
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            BackColor = Color.Black;
+            BackgroundImage = AppResources.ImageResources.lorretix_web_tv_logo_b2;
+            BackgroundImageLayout = ImageLayout.Center;
+            ClientSize = new Size(320, 240);
+            ControlBox = false;
+            ForeColor = Color.White;
+            FormBorderStyle = FormBorderStyle.None;
+            Icon = ((Icon)(resources.GetObject("$this.Icon")));
+            Name = "mainForm";
+            StartPosition = FormStartPosition.Manual;
+            Text = "LorreTix Web Tv";
+            TransparencyKey = Color.Magenta;
+            FormClosed += new FormClosedEventHandler(FormMain_FormClosed);
+            Shown += new EventHandler(FormMain_Shown);
+
+            ResumeLayout(false);
+
+        }
+
+
+    }
+}

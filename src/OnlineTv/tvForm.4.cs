@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace OnlineTv
+{
+    public partial class tvForm : Form
+    {
+        /// <summary>
+        /// Builds three menu levels from every category element with type "menu", at any depth. Any
+        /// exception at any level shows one message and ends the process.
+        /// </summary>
+        public void createToolbar()
+        {
+            try
+            {
+                XmlNodeList categoryNodes = this.menuDocument.DocumentElement.SelectNodes("//category[@type='menu']");
+                // Position in mainMenu.Items whose drop-down gets this category's submenus: 32 for
+                // the first category, 96 for the second, 160 for the third. Items must already
+                // hold more entries than that, or the cast lookup throws into the catch.
+                int menuIndex = 32;
+                foreach (XmlNode categoryNode in categoryNodes)
+                {
+                    string title = categoryNode["title"].InnerText;
+                    string menuTitle = categoryNode["menuTitle"].InnerText;
+                    string menuTitleTurkish = categoryNode["menuTitleTurkish"].InnerText;
+                    string subCategoryClass = categoryNode["subCategoryClass"].InnerText;
+                    string menuName = categoryNode["menuName"].InnerText;
+                    ToolStripMenuItem categoryItem = new ToolStripMenuItem();
+                    categoryItem.Name = title;
+                    categoryItem.Text = menuTitle;
+                    categoryItem.ToolTipText = menuName;
+                    if (subCategoryClass == "none")
+                    {
+                        categoryItem.Enabled = false;
+                    }
+                    else
+                    {
+                        // A "none" category gets no handler and is disabled, so it can never open
+                        // a page.
+                        categoryItem.Click += new EventHandler(OnBrowserMenuClick);
+                    }
+                    this.mainMenu.Items.Add(getSmI(categoryItem, menuTitleTurkish));
+                    if (categoryNode.HasChildNodes)
+                    {
+                        int childIndex = 0;
+                        // Each child node must have title, menuTitle, menuTitleTurkish,
+                        // subCategoryClass, menuName and tag elements. A missing one yields null
+                        // and InnerText throws.
+                        while (childIndex < categoryNode.ChildNodes.Count)
+                        {
+                            string subTitle = categoryNode.ChildNodes[childIndex]["title"].InnerText;
+                            string subMenuTitle = categoryNode.ChildNodes[childIndex]["menuTitle"].InnerText;
+                            string subMenuTitleTurkish = categoryNode.ChildNodes[childIndex]["menuTitleTurkish"].InnerText;
+                            string subCategoryClass2 = categoryNode.ChildNodes[childIndex]["subCategoryClass"].InnerText;
+                            string menuName2 = categoryNode.ChildNodes[childIndex]["menuName"].InnerText;
+                            string subTag = categoryNode.ChildNodes[childIndex]["tag"].InnerText;
+                            ToolStripMenuItem parentItem = (ToolStripMenuItem)this.mainMenu.Items[menuIndex];
+                            ToolStripMenuItem subItem = new ToolStripMenuItem(subTitle);
+                            if (subCategoryClass2 == "none")
+                            {
+                                subItem.Enabled = false;
+                            }
+                            subItem.Tag = subTag;
+                            subItem.ToolTipText = menuName2;
+                            parentItem.DropDownItems.Add(getSmI(subItem, subMenuTitleTurkish));
+                            // A submenu with entries keeps its title as text and gets no handler.
+                            // Only a leaf submenu shows menuTitle and opens through
+                            // OnMenuItemClick.
+                            if (categoryNode.ChildNodes[childIndex].HasChildNodes)
+                            {
+                                XmlNodeList entryNodes = categoryNode.ChildNodes[childIndex].ChildNodes;
+                                foreach (XmlNode entryNode in entryNodes)
+                                {
+                                    string entryTitle = entryNode["title"].InnerText;
+                                    string entryMenuTitle = entryNode["menuTitle"].InnerText;
+                                    string entryMenuTitleTurkish = entryNode["menuTitleTurkish"].InnerText;
+                                    string subCategoryClass3 = entryNode["subCategoryClass"].InnerText;
+                                    string menuName3 = entryNode["menuName"].InnerText;
+                                    string entryTag = entryNode["tag"].InnerText;
+                                    ToolStripMenuItem entryParent = subItem;
+                                    ToolStripMenuItem entryItem = new ToolStripMenuItem(entryTitle);
+                                    entryItem.Text = entryMenuTitle;
+                                    entryItem.Name = entryTitle;
+                                    entryItem.Tag = entryTag;
+                                    entryItem.ToolTipText = menuName3;
+                                    entryItem.Click += new EventHandler(OnBrowserMenuClick);
+                                    entryParent.DropDownItems.Add(getSmI(entryItem, entryMenuTitleTurkish));
+                                    // Disabling after Add still takes effect. The handler stays
+                                    // attached, but a disabled item raises no Click.
+                                    if (subCategoryClass3 == "none")
+                                    {
+                                        entryItem.Enabled = false;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                subItem.Text = subMenuTitle;
+                                subItem.Click += new EventHandler(OnMenuItemClick);
+                            }
+                            childIndex += 1;
+                        }
+                    }
+                    menuIndex += 64;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Online TV createToolbar error:\n\n" + ex.Message, "Online TV", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Ends the process with exit code 0 once the message is dismissed.
+                Environment.Exit(0);
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Threading;
+using System.Collections.Generic;
+using System.IO.Compression;
+using System.Web;
+using System.Windows.Forms;
+using System.Xml;
+using Skybound.Gecko;
+using System.Security.AccessControl;
+using System.Security.Cryptography;
+
+namespace OnlineTv {
+	public partial class tvForm : Form {
+		XmlDocument channelsXml;
+		XmlDocument menuDocument;
+		DataSet tvDataSet;
+
+		public Skybound.Gecko.GeckoWebBrowser ffbrowser;
+		public WebBrowser iebrowser;
+		private System.ComponentModel.IContainer components;
+		private Label infoLabel;
+		private GroupBox browserGroup;
+		private GroupBox browserHost;
+		private WebBrowser chatBrowser;
+		private Button actionButton;
+		private GroupBox pageGroup;
+		private TextBox addressBox;
+		private Button goButton;
+		private MenuStrip mainMenu;
+		private System.Windows.Forms.Timer refreshTimer;
+		private Panel contentPanel;
+		private WebBrowser pageBrowser;
+		private Button toggleButton;
+		private Panel bottomPanel;
+		private Label messageLabel;
+		private string currentFile = Program.getReferer(true);
+
+		Dictionary<string, string> channelMap = new Dictionary<string, string>();
+		AutoCompleteStringCollection autoCompleteItems = new AutoCompleteStringCollection();
+		string chatUrl = "";
+		string currentUrl = "";
+
+		public tvForm() {
+			InitializeComponent();
+
+			string urlaxx = AES.DecryptString(Program.tvurl, Program.tvpass);
+		}
+
+		/// <summary>
+		/// Environment.Exit ends the whole process, including any threads still running, so closing
+		/// this window always ends the program rather than only disposing the form.
+		/// </summary>
+		void OnFormClosed(object sender, FormClosedEventArgs e) {
+			System.Environment.Exit(0);
+		}
+
+		void OnFormLoad2(object sender, EventArgs e) {
+			setSohbets();
+			channelsXml = Common.hedehodo("https://www.channelhost.example/soyleyebak.php?id=xx51");
+			menuDocument = Common.hedehodo("https://www.channelhost.example/soyleyebak.php?id=xx61");
+			borakay();
+			createToolbar();
+			addressBox.AutoCompleteCustomSource = autoCompleteItems;
+			addressBox.AutoCompleteMode = AutoCompleteMode.Suggest;
+			// With CustomSource, the suggestions come only from autoCompleteItems; Suggest shows
+			// them in a drop-down without filling in the rest of the text.
+			addressBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+			var cixx = channelMap.Count;
+			chatBrowser.Navigate(currentUrl);
+			// The menu must already hold at least two items here, or the indexer throws
+			// ArgumentOutOfRangeException.
+			showBrowser(mainMenu.Items[0].Enabled, mainMenu.Items[1].Enabled);
+
+			this.setBackAdd();
+			this.zippo();
+		}
+	}
+}
