@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Configuration;
 using System.Xml;
 using System.Net;
 using System.Security.Cryptography;
@@ -19,11 +20,12 @@ namespace OnlineTv
 
             try
             {
-            HttpWebRequest hwebrequest = (HttpWebRequest)(HttpWebRequest.Create("http://171.22.200.6/Default.aspx")); ;
+            HttpWebRequest hwebrequest = (HttpWebRequest)(HttpWebRequest.Create(ConfigurationManager.AppSettings["ContentServer"])); ;
             HttpWebResponse hwebresponce = (HttpWebResponse)hwebrequest.GetResponse();
             Stream streamSite = hwebresponce.GetResponseStream();
             StreamReader reader = new StreamReader(streamSite);
             string result = reader.ReadToEnd();
+            hwebresponce.Close();
 
             WebClient client = new WebClient();
 
@@ -68,6 +70,8 @@ namespace OnlineTv
 
         private static void HandleDownloadError()
         {
+            MessageBox.Show("The content server can't be reached.", "Web Tv", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            System.Environment.Exit(0);
         }
 
         #endregion

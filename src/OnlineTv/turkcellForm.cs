@@ -1,9 +1,102 @@
 using System; 
+using System.Drawing;
 using System.Windows.Forms;
 namespace OnlineTv
 {
 	public partial class turkcellForm : Form
 	{
+		private Size playerDesignerSize;
+
+		/// <summary>
+		/// The player window for address, from which HandleChannelChanged builds its script.
+		/// </summary>
+		public turkcellForm(string address)
+		{
+			this.InitializeLayout();
+			this.playerDesignerSize = this.PlayerBrowser.Size;
+			this.AddressTextBox.Text = address;
+		}
+
+		/// <summary>
+		/// Fills ChannelSelector with the names HandleChannelChanged handles, in its order. They
+		/// are the same string literals, so its reference comparisons match.
+		/// </summary>
+		private void LoadChannelList(object sender, EventArgs e)
+		{
+			this.ChannelSelector.Items.Clear();
+			this.ChannelSelector.Items.AddRange(new object[] { "rtm.com.tr", "Cinesel", "Stream", "IDMG", "canlitv", "ARD", "rue89",
+				"canlitvkanali", "tvspielfilm", "CanlıTurk", "canlibed", "gercektv", "Aircast", "livetvlion" });
+		}
+
+		private void ShowNoticeAndEnableControls(object sender, EventArgs e)
+		{
+			this.NotesTextBox.Visible = true;
+			this.ComboBox5.Enabled = true;
+			this.ComboBox4.Enabled = true;
+			this.CategoryBox.Enabled = true;
+			this.ComboBox2.Enabled = true;
+			this.ChannelSelector.Enabled = true;
+		}
+
+		// The option buttons call these on CheckedChanged, for the option that is checked and for
+		// the one that is unchecked: only the checked one acts.
+		private void OnStartProgressClick(object sender, EventArgs e)
+		{
+			if (((RadioButton)sender).Checked)
+				this.ProgressTimer.Start();
+		}
+
+		private void OnResumeProgressClick(object sender, EventArgs e)
+		{
+			if (((RadioButton)sender).Checked)
+				this.ProgressTimer.Start();
+		}
+
+		private void OnStopProgressClick(object sender, EventArgs e)
+		{
+			if (((RadioButton)sender).Checked)
+				this.ProgressTimer.Stop();
+		}
+
+		private void OnPauseProgressClick(object sender, EventArgs e)
+		{
+			if (((RadioButton)sender).Checked)
+				this.ProgressTimer.Stop();
+		}
+
+		private void OnRadioOptionChanged(object sender, EventArgs e)
+		{
+			foreach (RadioButton option in this.OptionGroupBox.Controls)
+			{
+				if (option.Checked)
+					this.LabelOne.Text = option.Text;
+			}
+		}
+
+		private void ProviderBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			this.LabelThree.Font = new Font(((string)this.ComboBox4.SelectedItem).Trim(), this.LabelThree.Font.Size, this.LabelThree.Font.Style);
+		}
+
+		private void OnKeyButtonClick(object sender, EventArgs e)
+		{
+			this.LabelThree.Font = new Font(this.LabelThree.Font.FontFamily, this.ComboBox5.SelectedIndex + 1, this.LabelThree.Font.Style);
+		}
+
+		/// <summary>
+		/// "Size: 80 %" sizes PlayerBrowser to 80 percent of its designer size.
+		/// </summary>
+		private void CategoryBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			int percent = int.Parse(((string)this.CategoryBox.SelectedItem).Split(' ')[1]);
+			this.PlayerBrowser.Size = new Size(this.playerDesignerSize.Width * percent / 100, this.playerDesignerSize.Height * percent / 100);
+		}
+
+		private void SendFormData(object sender, EventArgs e)
+		{
+			this.OnRefreshTimerTick(sender, e);
+		}
+
 		/// <summary>
 		/// Every listed source gets the same treatment: build a navigation script from
 		/// AddressTextBox, run it in PlayerBrowser, then stop RefreshTimer. An item matching none

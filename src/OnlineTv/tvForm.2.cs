@@ -29,6 +29,10 @@ namespace OnlineTv
                 // group adds exactly one item there, in document order.
                 int num1 = 0;
                 int num2 = 0;
+                // Suffix counters for repeated titles, counting across the whole document so that a
+                // title repeated in a later group gets the next number.
+                int num3 = 1;
+                int num4 = 1;
                 foreach (XmlNode xmlNode in nodes)
                 {
                     string innerText1 = xmlNode.Attributes["title"].Value;
@@ -46,13 +50,13 @@ namespace OnlineTv
                     {
                         toolStripMenuItem1 = new ToolStripMenuItem();
                         toolStripMenuItem1.Text = innerText1;
-                        toolStripMenuItem1.Image = Image.FromFile("icons\\next.png");
+                        toolStripMenuItem1.Image = Image.FromFile("icons/next.png");
                     }
                     else
                     {
                         toolStripMenuItem1 = new ToolStripMenuItem();
                         toolStripMenuItem1.Text = innerText1;
-                        toolStripMenuItem1.Image = Image.FromFile("icons\\dot.png");
+                        toolStripMenuItem1.Image = Image.FromFile("icons/dot.png");
                     }
                     num2 += 1;
                     // The literal "show" in directory is the only value that sets the check mark.
@@ -67,11 +71,6 @@ namespace OnlineTv
                     }
                     if (xmlNode.HasChildNodes)
                     {
-                        // Suffix counters for repeated titles. Both restart at 1 for every group.
-                        // A title repeated in a later group can therefore produce a key such as
-                        // "News_1" again. channelMap.Add then throws, and the app exits.
-                        int num3 = 1;
-                        int num4 = 1;
                         int num5 = 0;
                         // ChildNodes includes every node type. Each child must be an element
                         // carrying all six attributes, because a comment node has null Attributes.

@@ -7,6 +7,15 @@ namespace OnlineTv
 	public partial class tvForm : Form
 	{
 		/// <summary>
+		/// Shows or hides the browser pane and the page pane.
+		/// </summary>
+		public void showBrowser(bool showPlayer, bool showPage)
+		{
+			browserGroup.Visible = showPlayer;
+			pageGroup.Visible = showPage;
+		}
+
+		/// <summary>
 		/// Shows url in the engine named by tip, keeping at most one browser in browserHost: an
 		/// existing browser of the same type is reused, and the other type is removed and disposed.
 		/// </summary>

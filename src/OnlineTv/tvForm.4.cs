@@ -16,10 +16,6 @@ namespace OnlineTv
             try
             {
                 XmlNodeList categoryNodes = this.menuDocument.DocumentElement.SelectNodes("//category[@type='menu']");
-                // Position in mainMenu.Items whose drop-down gets this category's submenus: 32 for
-                // the first category, 96 for the second, 160 for the third. Items must already
-                // hold more entries than that, or the cast lookup throws into the catch.
-                int menuIndex = 32;
                 foreach (XmlNode categoryNode in categoryNodes)
                 {
                     string title = categoryNode["title"].InnerText;
@@ -45,18 +41,24 @@ namespace OnlineTv
                     if (categoryNode.HasChildNodes)
                     {
                         int childIndex = 0;
-                        // Each child node must have title, menuTitle, menuTitleTurkish,
-                        // subCategoryClass, menuName and tag elements. A missing one yields null
-                        // and InnerText throws.
+                        // Sub-categories are the child elements that have a tag element; the
+                        // category's own fields (title, menuTitle, ...) are passed over. Each
+                        // sub-category must have title, menuTitle, menuTitleTurkish,
+                        // subCategoryClass, menuName and tag elements, or InnerText throws.
                         while (childIndex < categoryNode.ChildNodes.Count)
                         {
+                            if (categoryNode.ChildNodes[childIndex]["tag"] == null)
+                            {
+                                childIndex += 1;
+                                continue;
+                            }
                             string subTitle = categoryNode.ChildNodes[childIndex]["title"].InnerText;
                             string subMenuTitle = categoryNode.ChildNodes[childIndex]["menuTitle"].InnerText;
                             string subMenuTitleTurkish = categoryNode.ChildNodes[childIndex]["menuTitleTurkish"].InnerText;
                             string subCategoryClass2 = categoryNode.ChildNodes[childIndex]["subCategoryClass"].InnerText;
                             string menuName2 = categoryNode.ChildNodes[childIndex]["menuName"].InnerText;
                             string subTag = categoryNode.ChildNodes[childIndex]["tag"].InnerText;
-                            ToolStripMenuItem parentItem = (ToolStripMenuItem)this.mainMenu.Items[menuIndex];
+                            ToolStripMenuItem parentItem = categoryItem;
                             ToolStripMenuItem subItem = new ToolStripMenuItem(subTitle);
                             if (subCategoryClass2 == "none")
                             {
@@ -65,12 +67,12 @@ namespace OnlineTv
                             subItem.Tag = subTag;
                             subItem.ToolTipText = menuName2;
                             parentItem.DropDownItems.Add(getSmI(subItem, subMenuTitleTurkish));
-                            // A submenu with entries keeps its title as text and gets no handler.
-                            // Only a leaf submenu shows menuTitle and opens through
-                            // OnMenuItemClick.
-                            if (categoryNode.ChildNodes[childIndex].HasChildNodes)
+                            // A submenu with entries (child elements that have a tag element) keeps
+                            // its title as text and gets no handler. Only a leaf submenu shows
+                            // menuTitle and opens through OnMenuItemClick.
+                            if (categoryNode.ChildNodes[childIndex].SelectSingleNode("*[tag]") != null)
                             {
-                                XmlNodeList entryNodes = categoryNode.ChildNodes[childIndex].ChildNodes;
+                                XmlNodeList entryNodes = categoryNode.ChildNodes[childIndex].SelectNodes("*[tag]");
                                 foreach (XmlNode entryNode in entryNodes)
                                 {
                                     string entryTitle = entryNode["title"].InnerText;
@@ -103,7 +105,6 @@ namespace OnlineTv
                             childIndex += 1;
                         }
                     }
-                    menuIndex += 64;
                 }
             }
             catch (Exception ex)

@@ -3,6 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Threading;
 using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
 using System.IO.Compression;
 using System.Web;
 using System.Windows.Forms;
@@ -10,6 +12,7 @@ using System.Xml;
 using Skybound.Gecko;
 using System.Security.AccessControl;
 using System.Security.Cryptography;
+using AppResources;
 
 namespace OnlineTv {
 	public partial class tvForm : Form {
@@ -75,6 +78,62 @@ namespace OnlineTv {
 
 			this.setBackAdd();
 			this.zippo();
+		}
+
+		/// <summary>
+		/// Sets the chat page, which OnFormLoad2 opens in chatBrowser.
+		/// </summary>
+		void setSohbets() {
+			chatUrl = "https://www.channelhost.example/sohbet.php";
+			currentUrl = chatUrl;
+		}
+
+		/// <summary>
+		/// Gives item the icon at iconPath when it has no image yet and that file exists.
+		/// </summary>
+		ToolStripMenuItem getSmI(ToolStripMenuItem item, string iconPath) {
+			if (item.Image == null && File.Exists(iconPath))
+				item.Image = Image.FromFile(iconPath);
+			return item;
+		}
+
+		void setBackAdd() {
+			pageBrowser.DocumentText = Common.hedehodo("/reklam.htm").OuterXml;
+		}
+
+		void zippo() {
+			infoLabel.Text = channelMap.Count + " channels";
+		}
+
+		/// <summary>
+		/// Plays source in the engine that browserHost holds now, and keeps it as currentUrl.
+		/// </summary>
+		void playChannel(string source) {
+			currentUrl = source;
+			showBrowser(ffbrowser != null ? "Firefox" : "IE", source);
+		}
+
+		void OnMenuItemClick(object sender, EventArgs e) {
+			playChannel((string)((ToolStripItem)sender).Tag);
+		}
+
+		void OnGoButtonClick(object sender, EventArgs e) {
+			string channel;
+			if (channelMap.TryGetValue(addressBox.Text, out channel))
+				playChannel(channel.Split('|')[0]);
+		}
+
+		void OnToggleButtonClick(object sender, EventArgs e) {
+			showBrowser(ffbrowser != null ? "IE" : "Firefox", currentUrl);
+		}
+
+		/// <summary>
+		/// An entry opens the player window for the page address in its Tag; a category has none.
+		/// </summary>
+		void OnBrowserMenuClick(object sender, EventArgs e) {
+			string address = ((ToolStripItem)sender).Tag as string;
+			if (address != null)
+				new turkcellForm(address).Show();
 		}
 	}
 }
