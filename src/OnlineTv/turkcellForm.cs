@@ -48,8 +48,7 @@ namespace OnlineTv
 
 		private void OnResumeProgressClick(object sender, EventArgs e)
 		{
-			if (((RadioButton)sender).Checked)
-				this.ProgressTimer.Start();
+			this.OnStartProgressClick(sender, e);
 		}
 
 		private void OnStopProgressClick(object sender, EventArgs e)
@@ -60,8 +59,7 @@ namespace OnlineTv
 
 		private void OnPauseProgressClick(object sender, EventArgs e)
 		{
-			if (((RadioButton)sender).Checked)
-				this.ProgressTimer.Stop();
+			this.OnStopProgressClick(sender, e);
 		}
 
 		private void OnRadioOptionChanged(object sender, EventArgs e)
