@@ -19,6 +19,12 @@ namespace OnlineTv.Tests
             return items.OfType<ToolStripMenuItem>().Single(item => item.Text == text);
         }
 
+        // borakay's own menu strip: the one that is not mainMenu.
+        MenuStrip ChannelMenu
+        {
+            get { return tv.Controls.OfType<MenuStrip>().Single(menu => menu != Field<MenuStrip>(tv, "mainMenu")); }
+        }
+
         string CurrentUrl
         {
             get { return Field<string>(tv, "currentUrl"); }
@@ -27,8 +33,7 @@ namespace OnlineTv.Tests
         [Fact]
         public void LoadBuildsTheChannelMenuAndItsSuggestions()
         {
-            MenuStrip mainMenu = Field<MenuStrip>(tv, "mainMenu");
-            MenuStrip channels = tv.Controls.OfType<MenuStrip>().Single(menu => menu != mainMenu);
+            MenuStrip channels = ChannelMenu;
             Assert.Equal(new[] { "News", "Entertainment", "Sport" }, Texts(channels.Items));
             ToolStripMenuItem news = Item(channels.Items, "News");
             Assert.Equal(new[] { "World News", "Sports", "Regional" }, Texts(news.DropDownItems));
@@ -56,8 +61,7 @@ namespace OnlineTv.Tests
         [Fact]
         public void ChannelClickPlaysItsSourceInOneBrowser()
         {
-            MenuStrip mainMenu = Field<MenuStrip>(tv, "mainMenu");
-            MenuStrip channels = tv.Controls.OfType<MenuStrip>().Single(menu => menu != mainMenu);
+            MenuStrip channels = ChannelMenu;
             Item(Item(channels.Items, "News").DropDownItems, "Sports").PerformClick();
             Assert.IsType<WebBrowser>(Field<GroupBox>(tv, "browserHost").Controls.Cast<Control>().Single());
             Assert.Equal("https://www.channelhost.example/play.php?id=2", CurrentUrl);
