@@ -26,7 +26,7 @@ namespace ContentServer
         /// <summary>
         /// Starts answering on 127.0.0.1:port from dataFolder, on a background thread.
         /// </summary>
-        public static HttpListener Start(int port, string dataFolder)
+        public static void Start(int port, string dataFolder)
         {
             string baseAddress = "http://127.0.0.1:" + port + "/";
             HttpListener listener = new HttpListener();
@@ -39,7 +39,6 @@ namespace ContentServer
             });
             thread.IsBackground = true;
             thread.Start();
-            return listener;
         }
 
         static void Answer(HttpListenerContext context, string baseAddress, string dataFolder)
