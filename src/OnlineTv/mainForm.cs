@@ -121,7 +121,7 @@ namespace OnlineTv
                 {
                     DateTime currentDate = DateTime.Parse(readFirstDay());
 
-                    if (currentDate.DayOfYear == DateTime.Now.DayOfYear)
+                    if (currentDate.Date == DateTime.Now.Date)
                     {
 
                         WindowState = FormWindowState.Maximized;
@@ -154,6 +154,7 @@ namespace OnlineTv
                     this.Dispose();
                     reklamK.xmlText = Common.hedehodo("/reklam.htm");
                     reklamK.Show();
+                    File.AppendAllText(firstDayS, DateTime.Now.ToString("d"));
                 }
                 #endregion
 
@@ -210,6 +211,10 @@ namespace OnlineTv
 
                 timer12.Dispose();
                 this.Dispose();
+                // The message loop has no main form: when writeFirstDay failed and opened no
+                // window, the program ends here.
+                if (Application.OpenForms.Count == 0)
+                    System.Environment.Exit(0);
             }
         }
 

@@ -72,10 +72,15 @@ namespace OnlineTv
                     if (xmlNode.HasChildNodes)
                     {
                         int num5 = 0;
-                        // ChildNodes includes every node type. Each child must be an element
-                        // carrying all six attributes, because a comment node has null Attributes.
+                        // ChildNodes includes every node type: a comment or whitespace node has
+                        // null Attributes and is passed over. Each element must carry all six.
                         while (num5 < xmlNode.ChildNodes.Count)
                         {
+                            if (xmlNode.ChildNodes[num5].NodeType != XmlNodeType.Element)
+                            {
+                                num5 += 1;
+                                continue;
+                            }
                             string innerText4 = xmlNode.ChildNodes[num5].Attributes["title"].Value;
                             string innerText5 = xmlNode.ChildNodes[num5].Attributes["source"].Value;
                             string innerText6 = xmlNode.ChildNodes[num5].Attributes["iconURL"].Value;
@@ -116,15 +121,17 @@ namespace OnlineTv
                                 this.channelMap.Add(innerText4, innerText5 + "|" + innerText8);
                                 this.autoCompleteItems.Add(innerText4);
                             }
-                            // A channel with children only opens a submenu. Only a childless
-                            // channel gets a Tag and the click handler.
-                            if (xmlNode.ChildNodes[num5].HasChildNodes)
+                            // A channel with child elements only opens a submenu. Only a channel
+                            // without them gets a Tag and the click handler.
+                            if (xmlNode.ChildNodes[num5].SelectSingleNode("*") != null)
                             {
                                 foreach (XmlNode childNode in xmlNode.ChildNodes[num5].ChildNodes)
                                 {
-                                    // A child that has its own children becomes a submenu level.
-                                    // Its title is not added to channelMap or autocomplete.
-                                    if (childNode.HasChildNodes)
+                                    if (childNode.NodeType != XmlNodeType.Element)
+                                        continue;
+                                    // A child that has its own child elements becomes a submenu
+                                    // level. Its title is not added to channelMap or autocomplete.
+                                    if (childNode.SelectSingleNode("*") != null)
                                     {
                                         string innerText10 = childNode.Attributes["title"].Value;
                                         string innerText11 = childNode.Attributes["source"].Value;
@@ -148,6 +155,11 @@ namespace OnlineTv
                                             int num6 = 0;
                                             while (num6 < subNodes.Count)
                                             {
+                                                if (subNodes[num6].NodeType != XmlNodeType.Element)
+                                                {
+                                                    num6 += 1;
+                                                    continue;
+                                                }
                                                 string innerText16 = subNodes[num6].Attributes["title"].Value;
                                                 string innerText17 = subNodes[num6].Attributes["source"].Value;
                                                 string innerText18 = subNodes[num6].Attributes["iconURL"].Value;

@@ -33,6 +33,7 @@ namespace OnlineTv.Tests
         [Fact]
         public void LoadBuildsTheChannelMenuAndItsSuggestions()
         {
+            // The served xx51.xml holds XML comments at each level: they make no item.
             MenuStrip channels = ChannelMenu;
             Assert.Equal(new[] { "News", "Entertainment", "Sport" }, Texts(channels.Items));
             ToolStripMenuItem news = Item(channels.Items, "News");
