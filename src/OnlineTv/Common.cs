@@ -20,7 +20,7 @@ namespace OnlineTv
 
             try
             {
-            HttpWebRequest hwebrequest = (HttpWebRequest)(HttpWebRequest.Create(ConfigurationManager.AppSettings["ContentServer"])); ;
+            HttpWebRequest hwebrequest = (HttpWebRequest)HttpWebRequest.Create(ConfigurationManager.AppSettings["ContentServer"]);
             HttpWebResponse hwebresponce = (HttpWebResponse)hwebrequest.GetResponse();
             Stream streamSite = hwebresponce.GetResponseStream();
             StreamReader reader = new StreamReader(streamSite);
@@ -35,7 +35,6 @@ namespace OnlineTv
 
             reklamxml.LoadXml(xml);
 
-            client = null;
             }
             catch
             {
@@ -52,18 +51,17 @@ namespace OnlineTv
             string Satir;
             string defaultFirstDay = string.Empty;
 
-            string filePath = Path.Combine(@Environment.CurrentDirectory, "reklamConfig.txt");
+            string filePath = Path.Combine(Environment.CurrentDirectory, "reklamConfig.txt");
 
             StreamReader rd = new StreamReader(filePath);
             while ((Satir = rd.ReadLine()) != null)
             {
-                defaultFirstDay = Satir.ToString();
+                defaultFirstDay = Satir;
 
                 break;
 
             }
             rd.Close();
-            rd = null;
 
             return defaultFirstDay;
         }

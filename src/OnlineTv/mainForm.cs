@@ -22,7 +22,7 @@ namespace OnlineTv
         private static extern bool InternetGetConnectedState
         (out int Description, int ReservedValue);
 
-        string configDirectory = @Environment.CurrentDirectory;
+        string configDirectory = Environment.CurrentDirectory;
 
         public XmlDocument ResultReklamXML { get; set; }
 
@@ -34,25 +34,22 @@ namespace OnlineTv
         {
             try
             {
-                Debug.Assert(true);
-
                 if (!logonMutex.WaitOne(TimeSpan.Zero, false))
                 {
-                    DialogResult resultDialog = MessageBox.Show("The application is already running.", "Web Tv", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("The application is already running.", "Web Tv", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     System.Environment.Exit(0);
 
                 }
                 if (!IsConnectedToInternet())
                 {
-                    DialogResult result1 = MessageBox.Show("No internet connection.", "Web Tv",
+                    MessageBox.Show("No internet connection.", "Web Tv",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                     System.Environment.Exit(0);
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string s1 = ex.ToString();
             }
         }
 
@@ -140,9 +137,8 @@ namespace OnlineTv
                             reklamK.xmlText = Common.hedehodo("/reklam.htm");
                             reklamK.Show();
                         }
-                        catch (Exception e2)
+                        catch (Exception)
                         {
-                            string s2 = e2.ToString();
                         }
                     }
                 }
@@ -163,7 +159,7 @@ namespace OnlineTv
             }
             catch (Exception e1)
             {
-                DialogResult x = MessageBox.Show(e1.ToString());
+                MessageBox.Show(e1.ToString());
             }
 
 
@@ -178,13 +174,12 @@ namespace OnlineTv
             StreamReader rd = new StreamReader(filePath);
             while ((Satir = rd.ReadLine()) != null)
             {
-                defaultFirstDay = Satir.ToString();
+                defaultFirstDay = Satir;
 
                 break;
 
             }
             rd.Close();
-            rd = null;
 
             return defaultFirstDay;
         }
@@ -204,7 +199,7 @@ namespace OnlineTv
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            system_loop_timer_ -= 34;
+            system_loop_timer_ -= timer12.Interval;
             if (system_loop_timer_ == 0)
             {
                 writeFirstDay();
@@ -228,7 +223,7 @@ namespace OnlineTv
             {
                 if (this.components != null)
                 {
-                    ((System.ComponentModel.Container)this.components).Dispose();
+                    this.components.Dispose();
                 }
             }
             base.Dispose(disposing);

@@ -113,9 +113,8 @@ namespace OnlineTv
 				// A "javascript:" URL runs the script inside the page currently loaded in the
 				// browser, which then moves to the entered address.
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				// (0 != 0) is false, so this turns the timer off once the page has been told where
-				// to go.
-				this.RefreshTimer.Enabled = (0 != 0);
+				// This turns the timer off once the page has been told where to go.
+				this.RefreshTimer.Enabled = false;
 				// Only the first matching name is handled. Each branch ends here.
 				return;
 			}
@@ -124,7 +123,7 @@ namespace OnlineTv
                 this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "Stream"))
@@ -132,7 +131,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "IDMG"))
@@ -140,7 +139,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlitv"))
@@ -148,7 +147,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "ARD"))
@@ -156,7 +155,7 @@ namespace OnlineTv
                 this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "rue89"))
@@ -164,7 +163,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlitvkanali"))
@@ -172,7 +171,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "tvspielfilm"))
@@ -180,7 +179,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "CanlıTurk"))
@@ -188,7 +187,7 @@ namespace OnlineTv
                 this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlibed"))
@@ -196,7 +195,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "gercektv"))
@@ -204,7 +203,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "Aircast"))
@@ -212,7 +211,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "livetvlion"))
@@ -220,7 +219,7 @@ namespace OnlineTv
 				this.TextBox1.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
 				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
-				this.RefreshTimer.Enabled = (0 != 0);
+				this.RefreshTimer.Enabled = false;
 			}
 		}
 	}

@@ -46,9 +46,7 @@ namespace OnlineTv
 					int y = browserHost.Height - 49;
 
 					ffbrowser = new Skybound.Gecko.GeckoWebBrowser();
-					ffbrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-					            | System.Windows.Forms.AnchorStyles.Left)
-					           | System.Windows.Forms.AnchorStyles.Right)));
+					ffbrowser.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 					ffbrowser.Location = new System.Drawing.Point(6, 15);
 					ffbrowser.TabIndex = 0;
 					ffbrowser.Size = new System.Drawing.Size(x, y);
@@ -97,9 +95,7 @@ namespace OnlineTv
 					int y = browserHost.Height - 49;
 
 					iebrowser = new System.Windows.Forms.WebBrowser();
-					iebrowser.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
-					            | System.Windows.Forms.AnchorStyles.Left)
-					           | System.Windows.Forms.AnchorStyles.Right)));
+					iebrowser.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 					iebrowser.Location = new System.Drawing.Point(6, 15);
 					iebrowser.TabIndex = 0;
 					iebrowser.Size = new System.Drawing.Size(x, y);
@@ -107,9 +103,8 @@ namespace OnlineTv
 					
 					browserHost.Controls.Add(iebrowser);
 					iebrowser.Navigate(url);
-					// ((0) == 0) is always true, so scroll bars and visibility are on.
-					iebrowser.ScrollBarsEnabled = ((0) == 0);
-					iebrowser.Visible = ((0) == 0);
+					iebrowser.ScrollBarsEnabled = true;
+					iebrowser.Visible = true;
 					browserHost.Controls.Add(iebrowser);
 				}
 				else
@@ -126,7 +121,7 @@ namespace OnlineTv
 							}
 						}
 					}
-					iebrowser.ScrollBarsEnabled = ((0) == 0);
+					iebrowser.ScrollBarsEnabled = true;
 					iebrowser.Navigate(url);
 				}
 			}

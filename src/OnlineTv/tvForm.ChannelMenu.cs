@@ -8,9 +8,6 @@ namespace OnlineTv
 {
     public partial class tvForm : Form
     {
-        #region End
-
-
         /// <summary>
         /// Builds the menu strip from channelsXml: groups become top-level items, channels their
         /// drop-downs, and sub-channels one or two levels below. Any exception during the build is
@@ -22,7 +19,7 @@ namespace OnlineTv
             {
                 // GetElementsByTagName matches "group" elements at any depth below the root, not
                 // only direct children.
-                XmlNodeList nodes = this.channelsXml.DocumentElement.GetElementsByTagName((string)"group");
+                XmlNodeList nodes = this.channelsXml.DocumentElement.GetElementsByTagName("group");
                 MenuStrip menuStrip1 = new MenuStrip();
                 this.Controls.Add(menuStrip1);
                 // Index of the current group's item in menuStrip1.Items. It assumes that each
@@ -245,6 +242,5 @@ namespace OnlineTv
                 Environment.Exit(0);
             }
         }
-        #endregion
     }
 }

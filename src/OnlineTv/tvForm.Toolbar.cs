@@ -58,7 +58,6 @@ namespace OnlineTv
                             string subCategoryClass2 = categoryNode.ChildNodes[childIndex]["subCategoryClass"].InnerText;
                             string menuName2 = categoryNode.ChildNodes[childIndex]["menuName"].InnerText;
                             string subTag = categoryNode.ChildNodes[childIndex]["tag"].InnerText;
-                            ToolStripMenuItem parentItem = categoryItem;
                             ToolStripMenuItem subItem = new ToolStripMenuItem(subTitle);
                             if (subCategoryClass2 == "none")
                             {
@@ -66,7 +65,7 @@ namespace OnlineTv
                             }
                             subItem.Tag = subTag;
                             subItem.ToolTipText = menuName2;
-                            parentItem.DropDownItems.Add(getSmI(subItem, subMenuTitleTurkish));
+                            categoryItem.DropDownItems.Add(getSmI(subItem, subMenuTitleTurkish));
                             // A submenu with entries (child elements that have a tag element) keeps
                             // its title as text and gets no handler. Only a leaf submenu shows
                             // menuTitle and opens through OnMenuItemClick.
@@ -81,14 +80,13 @@ namespace OnlineTv
                                     string subCategoryClass3 = entryNode["subCategoryClass"].InnerText;
                                     string menuName3 = entryNode["menuName"].InnerText;
                                     string entryTag = entryNode["tag"].InnerText;
-                                    ToolStripMenuItem entryParent = subItem;
                                     ToolStripMenuItem entryItem = new ToolStripMenuItem(entryTitle);
                                     entryItem.Text = entryMenuTitle;
                                     entryItem.Name = entryTitle;
                                     entryItem.Tag = entryTag;
                                     entryItem.ToolTipText = menuName3;
                                     entryItem.Click += new EventHandler(OnBrowserMenuClick);
-                                    entryParent.DropDownItems.Add(getSmI(entryItem, entryMenuTitleTurkish));
+                                    subItem.DropDownItems.Add(getSmI(entryItem, entryMenuTitleTurkish));
                                     // Disabling after Add still takes effect. The handler stays
                                     // attached, but a disabled item raises no Click.
                                     if (subCategoryClass3 == "none")

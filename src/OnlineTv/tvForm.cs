@@ -48,7 +48,7 @@ namespace OnlineTv {
 		public tvForm() {
 			InitializeComponent();
 
-			string urlaxx = AES.DecryptString(Program.tvurl, Program.tvpass);
+			AES.DecryptString(Program.tvurl, Program.tvpass);
 		}
 
 		/// <summary>
@@ -70,7 +70,6 @@ namespace OnlineTv {
 			// With CustomSource, the suggestions come only from autoCompleteItems; Suggest shows
 			// them in a drop-down without filling in the rest of the text.
 			addressBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
-			var cixx = channelMap.Count;
 			chatBrowser.Navigate(currentUrl);
 			// The menu must already hold at least two items here, or the indexer throws
 			// ArgumentOutOfRangeException.
