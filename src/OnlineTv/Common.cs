@@ -13,7 +13,7 @@ namespace OnlineTv
     {
         #region Public Methods/Reklam Counter
 
-        public static XmlDocument hedehodo(string url)
+        public static XmlDocument downloadXml(string url)
         {
            
             XmlDocument reklamxml = new XmlDocument();
@@ -21,11 +21,11 @@ namespace OnlineTv
             try
             {
             HttpWebRequest hwebrequest = (HttpWebRequest)HttpWebRequest.Create(ConfigurationManager.AppSettings["ContentServer"]);
-            HttpWebResponse hwebresponce = (HttpWebResponse)hwebrequest.GetResponse();
-            Stream streamSite = hwebresponce.GetResponseStream();
+            HttpWebResponse hwebresponse = (HttpWebResponse)hwebrequest.GetResponse();
+            Stream streamSite = hwebresponse.GetResponseStream();
             StreamReader reader = new StreamReader(streamSite);
             string result = reader.ReadToEnd();
-            hwebresponce.Close();
+            hwebresponse.Close();
 
             WebClient client = new WebClient();
 
@@ -48,15 +48,15 @@ namespace OnlineTv
 
         public static string readFirstDay()
         {
-            string Satir;
+            string line;
             string defaultFirstDay = string.Empty;
 
             string filePath = Path.Combine(Environment.CurrentDirectory, "reklamConfig.txt");
 
             StreamReader rd = new StreamReader(filePath);
-            while ((Satir = rd.ReadLine()) != null)
+            while ((line = rd.ReadLine()) != null)
             {
-                defaultFirstDay = Satir;
+                defaultFirstDay = line;
 
                 break;
 

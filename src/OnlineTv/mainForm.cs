@@ -14,9 +14,9 @@ namespace OnlineTv
 {
     public class mainForm : Form
     {
-        private static Mutex logonMutex = new Mutex(false, "OnlineTvSingleInstance");
+        private static Mutex singleInstanceMutex = new Mutex(false, "OnlineTvSingleInstance");
         private IContainer components;
-        private System.Windows.Forms.Timer timer12;
+        private System.Windows.Forms.Timer timer1;
 
         [DllImport("wininet.dll")]
         private static extern bool InternetGetConnectedState
@@ -34,7 +34,7 @@ namespace OnlineTv
         {
             try
             {
-                if (!logonMutex.WaitOne(TimeSpan.Zero, false))
+                if (!singleInstanceMutex.WaitOne(TimeSpan.Zero, false))
                 {
                     MessageBox.Show("The application is already running.", "Web Tv", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     System.Environment.Exit(0);
@@ -69,7 +69,7 @@ namespace OnlineTv
 
                 ReklamKit reklamK = new ReklamKit();
 
-                reklamK.xmlConfig = Common.hedehodo("/xml/reklam.xml");
+                reklamK.xmlConfig = Common.downloadXml("/xml/reklam.xml");
 
                 XmlNodeList nodelist = reklamK.xmlConfig.DocumentElement.SelectNodes("//REKLAMSERVER");
                 foreach (XmlNode node in nodelist)
@@ -100,7 +100,7 @@ namespace OnlineTv
                                 else
                                 {
                                     this.Dispose();
-                                    reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                                    reklamK.xmlText = Common.downloadXml("/reklam.htm");
                                     reklamK.Show();
                                     return;
 
@@ -112,9 +112,9 @@ namespace OnlineTv
 
                 #region Open mainForm When Launch Counter and First Day
 
-                string firstDayS = Path.Combine(configDirectory, "reklamConfig.txt");
+                string firstDayFile = Path.Combine(configDirectory, "reklamConfig.txt");
 
-                if (File.Exists(firstDayS))
+                if (File.Exists(firstDayFile))
                 {
                     DateTime currentDate = DateTime.Parse(readFirstDay());
 
@@ -132,9 +132,9 @@ namespace OnlineTv
                     {
                         try
                         {
-                            File.WriteAllLines(firstDayS, new string[0]);
-                            File.AppendAllText(firstDayS, DateTime.Now.ToString("d"));
-                            reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                            File.WriteAllLines(firstDayFile, new string[0]);
+                            File.AppendAllText(firstDayFile, DateTime.Now.ToString("d"));
+                            reklamK.xmlText = Common.downloadXml("/reklam.htm");
                             reklamK.Show();
                         }
                         catch (Exception)
@@ -148,9 +148,9 @@ namespace OnlineTv
                     WindowState = FormWindowState.Maximized;
                     TopMost = false;
                     this.Dispose();
-                    reklamK.xmlText = Common.hedehodo("/reklam.htm");
+                    reklamK.xmlText = Common.downloadXml("/reklam.htm");
                     reklamK.Show();
-                    File.AppendAllText(firstDayS, DateTime.Now.ToString("d"));
+                    File.AppendAllText(firstDayFile, DateTime.Now.ToString("d"));
                 }
                 #endregion
 
@@ -166,15 +166,15 @@ namespace OnlineTv
         }
         public string readFirstDay()
         {
-            string Satir;
+            string line;
             string defaultFirstDay = string.Empty;
 
             string filePath = Path.Combine(configDirectory, "reklamConfig.txt");
 
             StreamReader rd = new StreamReader(filePath);
-            while ((Satir = rd.ReadLine()) != null)
+            while ((line = rd.ReadLine()) != null)
             {
-                defaultFirstDay = Satir;
+                defaultFirstDay = line;
 
                 break;
 
@@ -192,19 +192,19 @@ namespace OnlineTv
             System.Environment.Exit(0);
         }
 
-        private int system_loop_timer_ = 136;
+        private int splashTimeLeft = 136;
 
         /// <summary>
         /// Our timer has elapsed.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            system_loop_timer_ -= timer12.Interval;
-            if (system_loop_timer_ == 0)
+            splashTimeLeft -= timer1.Interval;
+            if (splashTimeLeft == 0)
             {
                 writeFirstDay();
 
-                timer12.Dispose();
+                timer1.Dispose();
                 this.Dispose();
                 // The message loop has no main form: when writeFirstDay failed and opened no
                 // window, the program ends here.
@@ -245,14 +245,14 @@ namespace OnlineTv
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(mainForm));
-            this.timer12 = new System.Windows.Forms.Timer(components);
+            this.timer1 = new System.Windows.Forms.Timer(components);
             SuspendLayout();
             // 
             // timer1
             // 
-            timer12.Enabled = true;
-            timer12.Interval = 34;
-            this.timer12.Tick += new System.EventHandler(this.timer1_Tick);
+            timer1.Enabled = true;
+            timer1.Interval = 34;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // mainForm
             // 

@@ -13,7 +13,7 @@ namespace OnlineTv
         /// drop-downs, and sub-channels one or two levels below. Any exception during the build is
         /// caught at the bottom and ends the process.
         /// </summary>
-        public void borakay()
+        public void createChannelMenu()
         {
             try
             {
@@ -61,7 +61,7 @@ namespace OnlineTv
                         toolStripMenuItem1.Checked = true;
                     try
                     {
-                        menuStrip1.Items.Add(this.getSmI(toolStripMenuItem1, innerText2));
+                        menuStrip1.Items.Add(this.withIcon(toolStripMenuItem1, innerText2));
                     }
                     catch
                     {
@@ -97,7 +97,7 @@ namespace OnlineTv
                             // than in dedicated fields.
                             ToolStripMenuItem4.AccessibleDescription = innerText9;
                             ToolStripMenuItem4.AccessibleName = innerText8;
-                            ToolStripMenuItem3.DropDownItems.Add(this.getSmI(ToolStripMenuItem4, innerText6));
+                            ToolStripMenuItem3.DropDownItems.Add(this.withIcon(ToolStripMenuItem4, innerText6));
                             // A title already offered for search is stored under a numbered key.
                             // For example, a second "News" becomes "News_1", then "News_2".
                             if (this.autoCompleteItems.Contains(innerText4))
@@ -144,7 +144,7 @@ namespace OnlineTv
                                         ToolStripMenuItem5.AccessibleName = innerText14;
                                         if (innerText11 != "source")
                                             ToolStripMenuItem5.Click += new EventHandler(this.OnMenuItemClick);
-                                        ToolStripMenuItem4.DropDownItems.Add(this.getSmI(ToolStripMenuItem5, innerText12));
+                                        ToolStripMenuItem4.DropDownItems.Add(this.withIcon(ToolStripMenuItem5, innerText12));
                                         if (innerText13 == "show")
                                             ToolStripMenuItem5.Checked = true;
                                         if (childNode.HasChildNodes)
@@ -179,7 +179,7 @@ namespace OnlineTv
                                                     num4 += 1;
                                                     ToolStripMenuItem6.Click += new EventHandler(this.OnMenuItemClick);
                                                 }
-                                                ToolStripMenuItem5.DropDownItems.Add(this.getSmI(ToolStripMenuItem6, innerText18));
+                                                ToolStripMenuItem5.DropDownItems.Add(this.withIcon(ToolStripMenuItem6, innerText18));
                                                 num6 += 1;
                                             }
                                         }
@@ -216,7 +216,7 @@ namespace OnlineTv
                                         // The click handler is attached here whatever the source
                                         // value is, unlike the checks used at the other levels.
                                         ToolStripMenuItem7.Click += new EventHandler(this.OnMenuItemClick);
-                                        ToolStripMenuItem4.DropDownItems.Add(this.getSmI(ToolStripMenuItem7, innerText24));
+                                        ToolStripMenuItem4.DropDownItems.Add(this.withIcon(ToolStripMenuItem7, innerText24));
                                         if (innerText25 == "show")
                                             ToolStripMenuItem7.Checked = true;
                                     }

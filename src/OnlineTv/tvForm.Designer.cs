@@ -133,7 +133,7 @@ namespace OnlineTv {
             this.Controls.Add(this.mainMenu);
             this.Name = "tvForm";
             this.Text = "Web Tv";
-            this.Load += new System.EventHandler(this.OnFormLoad2);
+            this.Load += new System.EventHandler(this.OnFormLoad);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OnFormClosed);
             this.contentPanel.ResumeLayout(false);
             this.browserGroup.ResumeLayout(false);

@@ -37,7 +37,7 @@ namespace OnlineTv
                         // a page.
                         categoryItem.Click += new EventHandler(OnBrowserMenuClick);
                     }
-                    this.mainMenu.Items.Add(getSmI(categoryItem, menuTitleTurkish));
+                    this.mainMenu.Items.Add(withIcon(categoryItem, menuTitleTurkish));
                     if (categoryNode.HasChildNodes)
                     {
                         int childIndex = 0;
@@ -65,7 +65,7 @@ namespace OnlineTv
                             }
                             subItem.Tag = subTag;
                             subItem.ToolTipText = menuName2;
-                            categoryItem.DropDownItems.Add(getSmI(subItem, subMenuTitleTurkish));
+                            categoryItem.DropDownItems.Add(withIcon(subItem, subMenuTitleTurkish));
                             // A submenu with entries (child elements that have a tag element) keeps
                             // its title as text and gets no handler. Only a leaf submenu shows
                             // menuTitle and opens through OnMenuItemClick.
@@ -86,7 +86,7 @@ namespace OnlineTv
                                     entryItem.Tag = entryTag;
                                     entryItem.ToolTipText = menuName3;
                                     entryItem.Click += new EventHandler(OnBrowserMenuClick);
-                                    subItem.DropDownItems.Add(getSmI(entryItem, entryMenuTitleTurkish));
+                                    subItem.DropDownItems.Add(withIcon(entryItem, entryMenuTitleTurkish));
                                     // Disabling after Add still takes effect. The handler stays
                                     // attached, but a disabled item raises no Click.
                                     if (subCategoryClass3 == "none")

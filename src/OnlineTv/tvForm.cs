@@ -59,11 +59,11 @@ namespace OnlineTv {
 			System.Environment.Exit(0);
 		}
 
-		void OnFormLoad2(object sender, EventArgs e) {
-			setSohbets();
-			channelsXml = Common.hedehodo("https://www.channelhost.example/soyleyebak.php?id=xx51");
-			menuDocument = Common.hedehodo("https://www.channelhost.example/soyleyebak.php?id=xx61");
-			borakay();
+		void OnFormLoad(object sender, EventArgs e) {
+			setChatPage();
+			channelsXml = Common.downloadXml("https://www.channelhost.example/soyleyebak.php?id=xx51");
+			menuDocument = Common.downloadXml("https://www.channelhost.example/soyleyebak.php?id=xx61");
+			createChannelMenu();
 			createToolbar();
 			addressBox.AutoCompleteCustomSource = autoCompleteItems;
 			addressBox.AutoCompleteMode = AutoCompleteMode.Suggest;
@@ -75,14 +75,14 @@ namespace OnlineTv {
 			// ArgumentOutOfRangeException.
 			showBrowser(mainMenu.Items[0].Enabled, mainMenu.Items[1].Enabled);
 
-			this.setBackAdd();
-			this.zippo();
+			this.setAdPage();
+			this.showChannelCount();
 		}
 
 		/// <summary>
-		/// Sets the chat page, which OnFormLoad2 opens in chatBrowser.
+		/// Sets the chat page, which OnFormLoad opens in chatBrowser.
 		/// </summary>
-		void setSohbets() {
+		void setChatPage() {
 			chatUrl = "https://www.channelhost.example/sohbet.php";
 			currentUrl = chatUrl;
 		}
@@ -90,17 +90,17 @@ namespace OnlineTv {
 		/// <summary>
 		/// Gives item the icon at iconPath when it has no image yet and that file exists.
 		/// </summary>
-		ToolStripMenuItem getSmI(ToolStripMenuItem item, string iconPath) {
+		ToolStripMenuItem withIcon(ToolStripMenuItem item, string iconPath) {
 			if (item.Image == null && File.Exists(iconPath))
 				item.Image = Image.FromFile(iconPath);
 			return item;
 		}
 
-		void setBackAdd() {
-			pageBrowser.DocumentText = Common.hedehodo("/reklam.htm").OuterXml;
+		void setAdPage() {
+			pageBrowser.DocumentText = Common.downloadXml("/reklam.htm").OuterXml;
 		}
 
-		void zippo() {
+		void showChannelCount() {
 			infoLabel.Text = channelMap.Count + " channels";
 		}
 

@@ -19,7 +19,7 @@ namespace OnlineTv.Tests
             return items.OfType<ToolStripMenuItem>().Single(item => item.Text == text);
         }
 
-        // borakay's own menu strip: the one that is not mainMenu.
+        // createChannelMenu's own menu strip: the one that is not mainMenu.
         MenuStrip ChannelMenu
         {
             get { return tv.Controls.OfType<MenuStrip>().Single(menu => menu != Field<MenuStrip>(tv, "mainMenu")); }
