@@ -6,23 +6,23 @@ namespace OnlineTv {
             this.ChannelGroupBox = new System.Windows.Forms.GroupBox();
             this.LogoPictureBox = new System.Windows.Forms.PictureBox();
             this.OptionGroupBox = new System.Windows.Forms.GroupBox();
-            this.RadioOption3 = new System.Windows.Forms.RadioButton();
-            this.RadioOption5 = new System.Windows.Forms.RadioButton();
-            this.RadioOption2 = new System.Windows.Forms.RadioButton();
-            this.RadioOption1 = new System.Windows.Forms.RadioButton();
-            this.LabelOne = new System.Windows.Forms.Label();
+            this.PublishOption = new System.Windows.Forms.RadioButton();
+            this.UnpublishOption = new System.Windows.Forms.RadioButton();
+            this.TemporalOption = new System.Windows.Forms.RadioButton();
+            this.PrivateOption = new System.Windows.Forms.RadioButton();
+            this.OptionLabel = new System.Windows.Forms.Label();
             this.LabelTwo = new System.Windows.Forms.Label();
-            this.LabelThree = new System.Windows.Forms.Label();
+            this.FontPreviewLabel = new System.Windows.Forms.Label();
             this.LabelFour = new System.Windows.Forms.Label();
             this.InputRichTextBox1 = new System.Windows.Forms.RichTextBox();
-            this.TextBox1 = new System.Windows.Forms.TextBox();
+            this.ScriptTextBox = new System.Windows.Forms.TextBox();
             this.InputRichTextBox2 = new System.Windows.Forms.RichTextBox();
             this.PreviewRichTextBox = new System.Windows.Forms.RichTextBox();
             this.NotesTextBox = new System.Windows.Forms.TextBox();
             this.ResultRichTextBox = new System.Windows.Forms.RichTextBox();
-            this.ComboBox5 = new System.Windows.Forms.ComboBox();
-            this.ComboBox4 = new System.Windows.Forms.ComboBox();
-            this.CategoryBox = new System.Windows.Forms.ComboBox();
+            this.FontSizeBox = new System.Windows.Forms.ComboBox();
+            this.FontNameBox = new System.Windows.Forms.ComboBox();
+            this.PlayerSizeBox = new System.Windows.Forms.ComboBox();
             this.ComboBox2 = new System.Windows.Forms.ComboBox();
             this.ChannelSelector = new System.Windows.Forms.ComboBox();
             this.SubmitButton = new System.Windows.Forms.Button();
@@ -43,16 +43,16 @@ namespace OnlineTv {
             this.ChannelGroupBox.BackColor = System.Drawing.Color.Transparent;
             this.ChannelGroupBox.Controls.Add(this.LogoPictureBox);
             this.ChannelGroupBox.Controls.Add(this.OptionGroupBox);
-            this.ChannelGroupBox.Controls.Add(this.LabelOne);
+            this.ChannelGroupBox.Controls.Add(this.OptionLabel);
             this.ChannelGroupBox.Controls.Add(this.InputRichTextBox1);
-            this.ChannelGroupBox.Controls.Add(this.TextBox1);
+            this.ChannelGroupBox.Controls.Add(this.ScriptTextBox);
             this.ChannelGroupBox.Controls.Add(this.InputRichTextBox2);
             this.ChannelGroupBox.Controls.Add(this.PreviewRichTextBox);
             this.ChannelGroupBox.Controls.Add(this.NotesTextBox);
             this.ChannelGroupBox.Controls.Add(this.ResultRichTextBox);
-            this.ChannelGroupBox.Controls.Add(this.ComboBox5);
-            this.ChannelGroupBox.Controls.Add(this.ComboBox4);
-            this.ChannelGroupBox.Controls.Add(this.CategoryBox);
+            this.ChannelGroupBox.Controls.Add(this.FontSizeBox);
+            this.ChannelGroupBox.Controls.Add(this.FontNameBox);
+            this.ChannelGroupBox.Controls.Add(this.PlayerSizeBox);
             this.ChannelGroupBox.Controls.Add(this.ComboBox2);
             this.ChannelGroupBox.Controls.Add(this.ChannelSelector);
             this.ChannelGroupBox.Controls.Add(this.SubmitButton);
@@ -73,10 +73,10 @@ namespace OnlineTv {
             // 
             // OptionGroupBox
             // 
-            this.OptionGroupBox.Controls.Add(this.RadioOption3);
-            this.OptionGroupBox.Controls.Add(this.RadioOption5);
-            this.OptionGroupBox.Controls.Add(this.RadioOption2);
-            this.OptionGroupBox.Controls.Add(this.RadioOption1);
+            this.OptionGroupBox.Controls.Add(this.PublishOption);
+            this.OptionGroupBox.Controls.Add(this.UnpublishOption);
+            this.OptionGroupBox.Controls.Add(this.TemporalOption);
+            this.OptionGroupBox.Controls.Add(this.PrivateOption);
             this.OptionGroupBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
             this.OptionGroupBox.Location = new System.Drawing.Point(6, 105);
             this.OptionGroupBox.Name = "OptionGroupBox";
@@ -85,61 +85,61 @@ namespace OnlineTv {
             this.OptionGroupBox.TabStop = true;
             this.OptionGroupBox.Text = "OptionGroupBox";
             // 
-            // RadioOption3
+            // PublishOption
             // 
-            this.RadioOption3.AutoSize = true;
-            this.RadioOption3.Location = new System.Drawing.Point(6, 24);
-            this.RadioOption3.Name = "RadioOption3";
-            this.RadioOption3.Size = new System.Drawing.Size(78, 20);
-            this.RadioOption3.TabIndex = 0;
-            this.RadioOption3.Text = "Publish";
-            this.RadioOption3.UseVisualStyleBackColor = true;
-            this.RadioOption3.CheckedChanged += new System.EventHandler(this.OnResumeProgressClick);
+            this.PublishOption.AutoSize = true;
+            this.PublishOption.Location = new System.Drawing.Point(6, 24);
+            this.PublishOption.Name = "PublishOption";
+            this.PublishOption.Size = new System.Drawing.Size(78, 20);
+            this.PublishOption.TabIndex = 0;
+            this.PublishOption.Text = "Publish";
+            this.PublishOption.UseVisualStyleBackColor = true;
+            this.PublishOption.CheckedChanged += new System.EventHandler(this.OnResumeProgressClick);
             // 
-            // RadioOption5
+            // UnpublishOption
             // 
-            this.RadioOption5.AutoSize = true;
-            this.RadioOption5.Location = new System.Drawing.Point(100, 24);
-            this.RadioOption5.Name = "RadioOption5";
-            this.RadioOption5.Size = new System.Drawing.Size(96, 20);
-            this.RadioOption5.TabIndex = 1;
-            this.RadioOption5.Text = "Unpublish";
-            this.RadioOption5.UseVisualStyleBackColor = true;
-            this.RadioOption5.CheckedChanged += new System.EventHandler(this.OnStopProgressClick);
+            this.UnpublishOption.AutoSize = true;
+            this.UnpublishOption.Location = new System.Drawing.Point(100, 24);
+            this.UnpublishOption.Name = "UnpublishOption";
+            this.UnpublishOption.Size = new System.Drawing.Size(96, 20);
+            this.UnpublishOption.TabIndex = 1;
+            this.UnpublishOption.Text = "Unpublish";
+            this.UnpublishOption.UseVisualStyleBackColor = true;
+            this.UnpublishOption.CheckedChanged += new System.EventHandler(this.OnStopProgressClick);
             // 
-            // RadioOption2
+            // TemporalOption
             // 
-            this.RadioOption2.AutoSize = true;
-            this.RadioOption2.Location = new System.Drawing.Point(210, 24);
-            this.RadioOption2.Name = "RadioOption2";
-            this.RadioOption2.Size = new System.Drawing.Size(89, 20);
-            this.RadioOption2.TabIndex = 2;
-            this.RadioOption2.Text = "Temporal";
-            this.RadioOption2.UseVisualStyleBackColor = true;
-            this.RadioOption2.CheckedChanged += new System.EventHandler(this.OnPauseProgressClick);
+            this.TemporalOption.AutoSize = true;
+            this.TemporalOption.Location = new System.Drawing.Point(210, 24);
+            this.TemporalOption.Name = "TemporalOption";
+            this.TemporalOption.Size = new System.Drawing.Size(89, 20);
+            this.TemporalOption.TabIndex = 2;
+            this.TemporalOption.Text = "Temporal";
+            this.TemporalOption.UseVisualStyleBackColor = true;
+            this.TemporalOption.CheckedChanged += new System.EventHandler(this.OnPauseProgressClick);
             // 
-            // RadioOption1
+            // PrivateOption
             // 
-            this.RadioOption1.AutoSize = true;
-            this.RadioOption1.Checked = true;
-            this.RadioOption1.Location = new System.Drawing.Point(314, 24);
-            this.RadioOption1.Name = "RadioOption1";
-            this.RadioOption1.Size = new System.Drawing.Size(74, 20);
-            this.RadioOption1.TabIndex = 3;
-            this.RadioOption1.TabStop = true;
-            this.RadioOption1.Text = "Private";
-            this.RadioOption1.UseVisualStyleBackColor = true;
-            this.RadioOption1.CheckedChanged += new System.EventHandler(this.OnStartProgressClick);
+            this.PrivateOption.AutoSize = true;
+            this.PrivateOption.Checked = true;
+            this.PrivateOption.Location = new System.Drawing.Point(314, 24);
+            this.PrivateOption.Name = "PrivateOption";
+            this.PrivateOption.Size = new System.Drawing.Size(74, 20);
+            this.PrivateOption.TabIndex = 3;
+            this.PrivateOption.TabStop = true;
+            this.PrivateOption.Text = "Private";
+            this.PrivateOption.UseVisualStyleBackColor = true;
+            this.PrivateOption.CheckedChanged += new System.EventHandler(this.OnStartProgressClick);
             // 
-            // LabelOne
+            // OptionLabel
             // 
-            this.LabelOne.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.LabelOne.ForeColor = System.Drawing.Color.Black;
-            this.LabelOne.Location = new System.Drawing.Point(6, 175);
-            this.LabelOne.Name = "LabelOne";
-            this.LabelOne.Size = new System.Drawing.Size(200, 16);
-            this.LabelOne.TabIndex = 2;
-            this.LabelOne.Text = "LabelOne";
+            this.OptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.OptionLabel.ForeColor = System.Drawing.Color.Black;
+            this.OptionLabel.Location = new System.Drawing.Point(6, 175);
+            this.OptionLabel.Name = "OptionLabel";
+            this.OptionLabel.Size = new System.Drawing.Size(200, 16);
+            this.OptionLabel.TabIndex = 2;
+            this.OptionLabel.Text = "LabelOne";
             // 
             // LabelTwo
             // 
@@ -151,15 +151,15 @@ namespace OnlineTv {
             this.LabelTwo.TabIndex = 1;
             this.LabelTwo.Text = "LabelTwo";
             // 
-            // LabelThree
+            // FontPreviewLabel
             // 
-            this.LabelThree.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.LabelThree.ForeColor = System.Drawing.Color.Green;
-            this.LabelThree.Location = new System.Drawing.Point(440, 14);
-            this.LabelThree.Name = "LabelThree";
-            this.LabelThree.Size = new System.Drawing.Size(120, 16);
-            this.LabelThree.TabIndex = 3;
-            this.LabelThree.Text = "LabelThree";
+            this.FontPreviewLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.FontPreviewLabel.ForeColor = System.Drawing.Color.Green;
+            this.FontPreviewLabel.Location = new System.Drawing.Point(440, 14);
+            this.FontPreviewLabel.Name = "FontPreviewLabel";
+            this.FontPreviewLabel.Size = new System.Drawing.Size(120, 16);
+            this.FontPreviewLabel.TabIndex = 3;
+            this.FontPreviewLabel.Text = "LabelThree";
             // 
             // LabelFour
             // 
@@ -181,13 +181,13 @@ namespace OnlineTv {
             this.InputRichTextBox1.Text = resources.GetString("InputRichTextBox1.Text");
             this.InputRichTextBox1.Visible = false;
             // 
-            // TextBox1
+            // ScriptTextBox
             // 
-            this.TextBox1.Location = new System.Drawing.Point(6, 270);
-            this.TextBox1.Name = "TextBox1";
-            this.TextBox1.Size = new System.Drawing.Size(408, 20);
-            this.TextBox1.TabIndex = 4;
-            this.TextBox1.Visible = false;
+            this.ScriptTextBox.Location = new System.Drawing.Point(6, 270);
+            this.ScriptTextBox.Name = "ScriptTextBox";
+            this.ScriptTextBox.Size = new System.Drawing.Size(408, 20);
+            this.ScriptTextBox.TabIndex = 4;
+            this.ScriptTextBox.Visible = false;
             // 
             // InputRichTextBox2
             // 
@@ -225,11 +225,11 @@ namespace OnlineTv {
             this.ResultRichTextBox.Text = "";
             this.ResultRichTextBox.Visible = false;
             // 
-            // ComboBox5
+            // FontSizeBox
             // 
-            this.ComboBox5.Enabled = false;
-            this.ComboBox5.FormattingEnabled = true;
-            this.ComboBox5.Items.AddRange(new object[] {
+            this.FontSizeBox.Enabled = false;
+            this.FontSizeBox.FormattingEnabled = true;
+            this.FontSizeBox.Items.AddRange(new object[] {
             "Item 1",
             "Item 2",
             "Item 3",
@@ -254,44 +254,44 @@ namespace OnlineTv {
             "Item 22",
             "Item 23",
             "Item 24"});
-            this.ComboBox5.Location = new System.Drawing.Point(6, 540);
-            this.ComboBox5.Name = "ComboBox5";
-            this.ComboBox5.Size = new System.Drawing.Size(200, 21);
-            this.ComboBox5.TabIndex = 9;
-            this.ComboBox5.Text = "ComboBox5";
-            this.ComboBox5.SelectedIndexChanged += new System.EventHandler(this.OnKeyButtonClick);
+            this.FontSizeBox.Location = new System.Drawing.Point(6, 540);
+            this.FontSizeBox.Name = "FontSizeBox";
+            this.FontSizeBox.Size = new System.Drawing.Size(200, 21);
+            this.FontSizeBox.TabIndex = 9;
+            this.FontSizeBox.Text = "ComboBox5";
+            this.FontSizeBox.SelectedIndexChanged += new System.EventHandler(this.FontSizeBox_SelectedIndexChanged);
             // 
-            // ComboBox4
+            // FontNameBox
             // 
-            this.ComboBox4.Enabled = false;
-            this.ComboBox4.FormattingEnabled = true;
-            this.ComboBox4.Items.AddRange(new object[] {
+            this.FontNameBox.Enabled = false;
+            this.FontNameBox.FormattingEnabled = true;
+            this.FontNameBox.Items.AddRange(new object[] {
             "Microsoft SansSerif",
             "Times New Roman ",
             "Tahoma "});
-            this.ComboBox4.Location = new System.Drawing.Point(214, 540);
-            this.ComboBox4.Name = "ComboBox4";
-            this.ComboBox4.Size = new System.Drawing.Size(200, 21);
-            this.ComboBox4.TabIndex = 10;
-            this.ComboBox4.Text = "ComboBox4";
-            this.ComboBox4.SelectedIndexChanged += new System.EventHandler(this.ProviderBox_SelectedIndexChanged);
+            this.FontNameBox.Location = new System.Drawing.Point(214, 540);
+            this.FontNameBox.Name = "FontNameBox";
+            this.FontNameBox.Size = new System.Drawing.Size(200, 21);
+            this.FontNameBox.TabIndex = 10;
+            this.FontNameBox.Text = "ComboBox4";
+            this.FontNameBox.SelectedIndexChanged += new System.EventHandler(this.FontNameBox_SelectedIndexChanged);
             // 
-            // CategoryBox
+            // PlayerSizeBox
             // 
-            this.CategoryBox.Enabled = false;
-            this.CategoryBox.FormattingEnabled = true;
-            this.CategoryBox.Items.AddRange(new object[] {
+            this.PlayerSizeBox.Enabled = false;
+            this.PlayerSizeBox.FormattingEnabled = true;
+            this.PlayerSizeBox.Items.AddRange(new object[] {
             "Size: 120 %",
             "Size: 100 %",
             "Size: 80 %",
             "Size: 60 %",
             "Size: 50 %"});
-            this.CategoryBox.Location = new System.Drawing.Point(6, 570);
-            this.CategoryBox.Name = "CategoryBox";
-            this.CategoryBox.Size = new System.Drawing.Size(200, 21);
-            this.CategoryBox.TabIndex = 11;
-            this.CategoryBox.Text = "CategoryBox";
-            this.CategoryBox.SelectedIndexChanged += new System.EventHandler(this.CategoryBox_SelectedIndexChanged);
+            this.PlayerSizeBox.Location = new System.Drawing.Point(6, 570);
+            this.PlayerSizeBox.Name = "PlayerSizeBox";
+            this.PlayerSizeBox.Size = new System.Drawing.Size(200, 21);
+            this.PlayerSizeBox.TabIndex = 11;
+            this.PlayerSizeBox.Text = "CategoryBox";
+            this.PlayerSizeBox.SelectedIndexChanged += new System.EventHandler(this.PlayerSizeBox_SelectedIndexChanged);
             // 
             // ComboBox2
             // 
@@ -361,7 +361,7 @@ namespace OnlineTv {
             // 
             // ProgressTimer
             // 
-            this.ProgressTimer.Tick += new System.EventHandler(this.OnRadioOptionChanged);
+            this.ProgressTimer.Tick += new System.EventHandler(this.OnProgressTimerTick);
             // 
             // RefreshTimer
             // 
@@ -411,7 +411,7 @@ namespace OnlineTv {
             this.Controls.Add(this.FooterPanel);
             this.Controls.Add(this.ContentPanel);
             this.Controls.Add(this.PlayerBrowser);
-            this.Controls.Add(this.LabelThree);
+            this.Controls.Add(this.FontPreviewLabel);
             this.Controls.Add(this.ChannelGroupBox);
             this.Controls.Add(this.AddressTextBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -435,23 +435,23 @@ namespace OnlineTv {
         private System.Windows.Forms.GroupBox ChannelGroupBox;
         private System.Windows.Forms.PictureBox LogoPictureBox;
         private System.Windows.Forms.GroupBox OptionGroupBox;
-        private System.Windows.Forms.RadioButton RadioOption3;
-        private System.Windows.Forms.RadioButton RadioOption5;
-        private System.Windows.Forms.RadioButton RadioOption2;
-        private System.Windows.Forms.RadioButton RadioOption1;
-        private System.Windows.Forms.Label LabelOne;
+        private System.Windows.Forms.RadioButton PublishOption;
+        private System.Windows.Forms.RadioButton UnpublishOption;
+        private System.Windows.Forms.RadioButton TemporalOption;
+        private System.Windows.Forms.RadioButton PrivateOption;
+        private System.Windows.Forms.Label OptionLabel;
         private System.Windows.Forms.Label LabelTwo;
-        private System.Windows.Forms.Label LabelThree;
+        private System.Windows.Forms.Label FontPreviewLabel;
         private System.Windows.Forms.Label LabelFour;
         private System.Windows.Forms.RichTextBox InputRichTextBox1;
-        private System.Windows.Forms.TextBox TextBox1;
+        private System.Windows.Forms.TextBox ScriptTextBox;
         private System.Windows.Forms.RichTextBox InputRichTextBox2;
         private System.Windows.Forms.RichTextBox PreviewRichTextBox;
         private System.Windows.Forms.TextBox NotesTextBox;
         private System.Windows.Forms.RichTextBox ResultRichTextBox;
-        private System.Windows.Forms.ComboBox ComboBox5;
-        private System.Windows.Forms.ComboBox ComboBox4;
-        private System.Windows.Forms.ComboBox CategoryBox;
+        private System.Windows.Forms.ComboBox FontSizeBox;
+        private System.Windows.Forms.ComboBox FontNameBox;
+        private System.Windows.Forms.ComboBox PlayerSizeBox;
         private System.Windows.Forms.ComboBox ComboBox2;
         private System.Windows.Forms.ComboBox ChannelSelector;
         private System.Windows.Forms.Button SubmitButton;

@@ -20,7 +20,7 @@ namespace OnlineTv
 			{
 				// The entered address fills placeholder {0} and the shared string 3880 fills {1}.
 				// The template must use only those two placeholders, or Format throws.
-				TextBox1.Text = string.Format(StringTable.Get(5571), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(5571), this.AddressTextBox.Text, StringTable.Get(3880));
 				// The loaded page must contain this element. Otherwise GetElementById returns null
 				// and the call throws.
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
@@ -31,73 +31,73 @@ namespace OnlineTv
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(5664))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(5685), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(5685), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1100) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(5790))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(5809), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(5809), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1104) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(5912))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(5929), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(5929), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1108) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6030))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6041), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6041), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1112) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6142))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6167), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6167), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1116) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6268))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6283), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6283), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1120) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6382))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6413), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6413), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1124) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6512))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6533), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6533), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1128) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6638))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6655), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6655), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1132) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6756))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6775), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6775), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1136) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(6884))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(6909), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(6909), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1140) != 0;
 			}
 			else if (this.ComboBox2.Text == StringTable.Get(7012))
 			{
-				TextBox1.Text = string.Format(StringTable.Get(7025), this.AddressTextBox.Text, StringTable.Get(3880));
+				ScriptTextBox.Text = string.Format(StringTable.Get(7025), this.AddressTextBox.Text, StringTable.Get(3880));
 				PlayerBrowser.Document.GetElementById(StringTable.Get(3891)).InvokeMember(StringTable.Get(3725));
 				this.RefreshTimer.Enabled = FlagReader.Read(1144) != 0;
 			}

@@ -31,9 +31,9 @@ namespace OnlineTv
 		private void ShowNoticeAndEnableControls(object sender, EventArgs e)
 		{
 			this.NotesTextBox.Visible = true;
-			this.ComboBox5.Enabled = true;
-			this.ComboBox4.Enabled = true;
-			this.CategoryBox.Enabled = true;
+			this.FontSizeBox.Enabled = true;
+			this.FontNameBox.Enabled = true;
+			this.PlayerSizeBox.Enabled = true;
 			this.ComboBox2.Enabled = true;
 			this.ChannelSelector.Enabled = true;
 		}
@@ -62,31 +62,31 @@ namespace OnlineTv
 			this.OnStopProgressClick(sender, e);
 		}
 
-		private void OnRadioOptionChanged(object sender, EventArgs e)
+		private void OnProgressTimerTick(object sender, EventArgs e)
 		{
 			foreach (RadioButton option in this.OptionGroupBox.Controls)
 			{
 				if (option.Checked)
-					this.LabelOne.Text = option.Text;
+					this.OptionLabel.Text = option.Text;
 			}
 		}
 
-		private void ProviderBox_SelectedIndexChanged(object sender, EventArgs e)
+		private void FontNameBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.LabelThree.Font = new Font(((string)this.ComboBox4.SelectedItem).Trim(), this.LabelThree.Font.Size, this.LabelThree.Font.Style);
+			this.FontPreviewLabel.Font = new Font(((string)this.FontNameBox.SelectedItem).Trim(), this.FontPreviewLabel.Font.Size, this.FontPreviewLabel.Font.Style);
 		}
 
-		private void OnKeyButtonClick(object sender, EventArgs e)
+		private void FontSizeBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.LabelThree.Font = new Font(this.LabelThree.Font.FontFamily, this.ComboBox5.SelectedIndex + 1, this.LabelThree.Font.Style);
+			this.FontPreviewLabel.Font = new Font(this.FontPreviewLabel.Font.FontFamily, this.FontSizeBox.SelectedIndex + 1, this.FontPreviewLabel.Font.Style);
 		}
 
 		/// <summary>
 		/// "Size: 80 %" sizes PlayerBrowser to 80 percent of its designer size.
 		/// </summary>
-		private void CategoryBox_SelectedIndexChanged(object sender, EventArgs e)
+		private void PlayerSizeBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int percent = int.Parse(((string)this.CategoryBox.SelectedItem).Split(' ')[1]);
+			int percent = int.Parse(((string)this.PlayerSizeBox.SelectedItem).Split(' ')[1]);
 			this.PlayerBrowser.Size = new Size(this.playerDesignerSize.Width * percent / 100, this.playerDesignerSize.Height * percent / 100);
 		}
 
@@ -107,12 +107,12 @@ namespace OnlineTv
 			if ((this.ChannelSelector.SelectedItem == "rtm.com.tr"))
 			{
                 // With address "a.html" the script is "document.location.href='a.html'" followed
-                // by a line break. TextBox1 shows exactly the text that is run.
-                this.TextBox1.Text = ((("document.location.href='" + this.AddressTextBox.Text) 
+                // by a line break. ScriptTextBox shows exactly the text that is run.
+                this.ScriptTextBox.Text = ((("document.location.href='" + this.AddressTextBox.Text) 
                 + ("'" + Environment.NewLine)));
 				// A "javascript:" URL runs the script inside the page currently loaded in the
 				// browser, which then moves to the entered address.
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				// This turns the timer off once the page has been told where to go.
 				this.RefreshTimer.Enabled = false;
 				// Only the first matching name is handled. Each branch ends here.
@@ -120,105 +120,105 @@ namespace OnlineTv
 			}
 			if ((this.ChannelSelector.SelectedItem == "Cinesel"))
 			{
-                this.TextBox1.Text = ((("document.location.href='" 
+                this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "Stream"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "IDMG"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlitv"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "ARD"))
 			{
-                this.TextBox1.Text = ((("document.location.href='" 
+                this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "rue89"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlitvkanali"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "tvspielfilm"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "CanlıTurk"))
 			{
-                this.TextBox1.Text = ((("document.location.href='" 
+                this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "canlibed"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "gercektv"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "Aircast"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 				return;
 			}
 			if ((this.ChannelSelector.SelectedItem == "livetvlion"))
 			{
-				this.TextBox1.Text = ((("document.location.href='" 
+				this.ScriptTextBox.Text = ((("document.location.href='" 
                 + (this.AddressTextBox.Text + ("'" + Environment.NewLine)))));
-				this.PlayerBrowser.Navigate((("javascript:" + this.TextBox1.Text)));
+				this.PlayerBrowser.Navigate((("javascript:" + this.ScriptTextBox.Text)));
 				this.RefreshTimer.Enabled = false;
 			}
 		}

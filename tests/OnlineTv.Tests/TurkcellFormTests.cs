@@ -18,7 +18,7 @@ namespace OnlineTv.Tests
         public void ChoosingAChannelWritesTheScriptAndLeavesTheRefreshOff()
         {
             Field<ComboBox>(player, "ChannelSelector").SelectedIndex = 1;
-            Assert.Equal("document.location.href='a.html'" + Environment.NewLine, Field<TextBox>(player, "TextBox1").Text);
+            Assert.Equal("document.location.href='a.html'" + Environment.NewLine, Field<TextBox>(player, "ScriptTextBox").Text);
             Assert.False(Field<Timer>(player, "RefreshTimer").Enabled);
         }
 
@@ -26,7 +26,7 @@ namespace OnlineTv.Tests
         public void SubmitEnablesTheChoices()
         {
             Field<Button>(player, "SubmitButton").PerformClick();
-            foreach (string name in new[] { "ComboBox5", "ComboBox4", "CategoryBox", "ComboBox2", "ChannelSelector" })
+            foreach (string name in new[] { "FontSizeBox", "FontNameBox", "PlayerSizeBox", "ComboBox2", "ChannelSelector" })
                 Assert.True(Field<ComboBox>(player, name).Enabled, name);
         }
 
@@ -34,13 +34,13 @@ namespace OnlineTv.Tests
         public void OptionButtonsStartAndStopTheProgress()
         {
             Timer progress = Field<Timer>(player, "ProgressTimer");
-            Field<RadioButton>(player, "RadioOption3").Checked = true;
+            Field<RadioButton>(player, "PublishOption").Checked = true;
             Assert.True(progress.Enabled);
-            Field<RadioButton>(player, "RadioOption5").Checked = true;
+            Field<RadioButton>(player, "UnpublishOption").Checked = true;
             Assert.False(progress.Enabled);
-            Field<RadioButton>(player, "RadioOption1").Checked = true;
+            Field<RadioButton>(player, "PrivateOption").Checked = true;
             Assert.True(progress.Enabled);
-            Field<RadioButton>(player, "RadioOption2").Checked = true;
+            Field<RadioButton>(player, "TemporalOption").Checked = true;
             Assert.False(progress.Enabled);
         }
 
@@ -48,9 +48,9 @@ namespace OnlineTv.Tests
         public void SizeChoiceResizesThePlayer()
         {
             WebBrowser playerBrowser = Field<WebBrowser>(player, "PlayerBrowser");
-            Field<ComboBox>(player, "CategoryBox").SelectedItem = "Size: 100 %";
+            Field<ComboBox>(player, "PlayerSizeBox").SelectedItem = "Size: 100 %";
             Size full = playerBrowser.Size;
-            Field<ComboBox>(player, "CategoryBox").SelectedItem = "Size: 50 %";
+            Field<ComboBox>(player, "PlayerSizeBox").SelectedItem = "Size: 50 %";
             Assert.Equal(new Size(full.Width / 2, full.Height / 2), playerBrowser.Size);
         }
     }
