@@ -100,7 +100,7 @@ namespace OnlineTv
 		/// AddressTextBox, run it in PlayerBrowser, then stop RefreshTimer. An item matching none
 		/// of the names changes nothing and leaves the timer running.
 		/// </summary>
-		private void HandleChannelChanged(object a, EventArgs f)
+		private void HandleChannelChanged(object sender, EventArgs e)
 		{
 			// SelectedItem is typed object, so == here compares references. A match needs the item
 			// to be the same string instance as this literal.

@@ -16,13 +16,13 @@ namespace OnlineTv
 		}
 
 		/// <summary>
-		/// Shows url in the engine named by tip, keeping at most one browser in browserHost: an
-		/// existing browser of the same type is reused, and the other type is removed and disposed.
+		/// Shows url in the engine named by browserType, keeping at most one browser in browserHost:
+		/// an existing browser of the same type is reused, and the other type is removed and disposed.
 		/// </summary>
-		public void showBrowser(string tip, string url)
+		public void showBrowser(string browserType, string url)
 		{
-			// Exact, case-sensitive match; any other tip, including null, selects IE.
-			if (tip == "Firefox") // firefox
+			// Exact, case-sensitive match; any other browserType, including null, selects IE.
+			if (browserType == "Firefox") // firefox
 			{
 				if (ffbrowser == null) // if firefox browser not present
 				{

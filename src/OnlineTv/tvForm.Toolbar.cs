@@ -55,16 +55,16 @@ namespace OnlineTv
                             string subTitle = categoryNode.ChildNodes[childIndex]["title"].InnerText;
                             string subMenuTitle = categoryNode.ChildNodes[childIndex]["menuTitle"].InnerText;
                             string subMenuTitleTurkish = categoryNode.ChildNodes[childIndex]["menuTitleTurkish"].InnerText;
-                            string subCategoryClass2 = categoryNode.ChildNodes[childIndex]["subCategoryClass"].InnerText;
-                            string menuName2 = categoryNode.ChildNodes[childIndex]["menuName"].InnerText;
+                            string subSubCategoryClass = categoryNode.ChildNodes[childIndex]["subCategoryClass"].InnerText;
+                            string subMenuName = categoryNode.ChildNodes[childIndex]["menuName"].InnerText;
                             string subTag = categoryNode.ChildNodes[childIndex]["tag"].InnerText;
                             ToolStripMenuItem subItem = new ToolStripMenuItem(subTitle);
-                            if (subCategoryClass2 == "none")
+                            if (subSubCategoryClass == "none")
                             {
                                 subItem.Enabled = false;
                             }
                             subItem.Tag = subTag;
-                            subItem.ToolTipText = menuName2;
+                            subItem.ToolTipText = subMenuName;
                             categoryItem.DropDownItems.Add(withIcon(subItem, subMenuTitleTurkish));
                             // A submenu with entries (child elements that have a tag element) keeps
                             // its title as text and gets no handler. Only a leaf submenu shows
@@ -77,19 +77,19 @@ namespace OnlineTv
                                     string entryTitle = entryNode["title"].InnerText;
                                     string entryMenuTitle = entryNode["menuTitle"].InnerText;
                                     string entryMenuTitleTurkish = entryNode["menuTitleTurkish"].InnerText;
-                                    string subCategoryClass3 = entryNode["subCategoryClass"].InnerText;
-                                    string menuName3 = entryNode["menuName"].InnerText;
+                                    string entrySubCategoryClass = entryNode["subCategoryClass"].InnerText;
+                                    string entryMenuName = entryNode["menuName"].InnerText;
                                     string entryTag = entryNode["tag"].InnerText;
                                     ToolStripMenuItem entryItem = new ToolStripMenuItem(entryTitle);
                                     entryItem.Text = entryMenuTitle;
                                     entryItem.Name = entryTitle;
                                     entryItem.Tag = entryTag;
-                                    entryItem.ToolTipText = menuName3;
+                                    entryItem.ToolTipText = entryMenuName;
                                     entryItem.Click += new EventHandler(OnBrowserMenuClick);
                                     subItem.DropDownItems.Add(withIcon(entryItem, entryMenuTitleTurkish));
                                     // Disabling after Add still takes effect. The handler stays
                                     // attached, but a disabled item raises no Click.
-                                    if (subCategoryClass3 == "none")
+                                    if (entrySubCategoryClass == "none")
                                     {
                                         entryItem.Enabled = false;
                                     }
